@@ -47,8 +47,7 @@ namespace DoaTextEditor
             string[] dialog = lineContent.Split('|');
             string output = dialog[0];
 
-            // The checked increment throws on overflow instead of wrapping.
-            for (int i = 1; i < dialog.Length; i = checked(i + 1))
+            for (int i = 1; i < dialog.Length; i++)
             {
                 output += Environment.NewLine + dialog[i];
             }
